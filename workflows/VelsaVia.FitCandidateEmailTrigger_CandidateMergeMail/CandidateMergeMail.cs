@@ -1,0 +1,6 @@
+namespace VelsaVia.FitCandidateEmailTrigger
+{
+    public class CandidateMergeMail : System.Activities.Activity
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace VelsaVia.Framework
+{
+    public class TakeScreenshot : System.Activities.Activity
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace VelsaVia.Tests
+{
+    public class GetTransactionDataTestCase : System.Activities.Activity
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace VelsaVia
+{
+    public class ATS_Login_Workflow : System.Activities.Activity
+    {
+    }
+}

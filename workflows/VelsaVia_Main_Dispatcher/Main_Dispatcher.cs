@@ -1,0 +1,6 @@
+namespace VelsaVia
+{
+    public class Main_Dispatcher : System.Activities.Activity
+    {
+    }
+}
